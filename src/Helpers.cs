@@ -205,8 +205,8 @@ namespace RallaTor.Utils
 		//usando una function estatica. Esto ultimo me hace repetir muchas  line de cód.
 		public static long ObjToInt64(object s)
 		{
-			// Null gives -1, while DBNull or text that is not a number makes Int64.Parse throw.
-			return (s != null)? Int64.Parse(s.ToString()): -1;
+			// Null and DBNull give -1, while text that is not a number makes Int64.Parse throw.
+			return (s != null && s != DBNull.Value)? Int64.Parse(s.ToString()): -1;
 		}
 
         public static bool IsQuoted(DataColumn col)
@@ -463,9 +463,9 @@ namespace RallaTor.Utils
 						}
 						if (firstTime)
 						{
-							// A group ending in 1 uses the singular suffix, so 1000000 reads "un
-							// millón".
-							Tmp += ((Val == 1)? Suffix1[Group/2] : Suffix2[Group/2]);
+							// Only a group of exactly 1 uses the singular suffix, so 1000000 reads
+							// "un millón" and 21000000 "veintiun millones".
+							Tmp += ((Val == 1 && Dig + Fraction == 0)? Suffix1[Group/2] : Suffix2[Group/2]);
 							Tmp += " ";
 						}
 						break;

@@ -22,6 +22,8 @@ namespace RallaTor.Utils.Tests
             Assert.Equal("un mil", Helpers.IntegerToLetters(1000, ""));
             Assert.Equal("veintiun mil", Helpers.IntegerToLetters(21000, ""));
             Assert.Equal("un millón", Helpers.IntegerToLetters(1000000, ""));
+            Assert.Equal("veintiun millones", Helpers.IntegerToLetters(21000000, ""));
+            Assert.Equal("ciento un millones", Helpers.IntegerToLetters(101000000, ""));
             Assert.Equal("dos mil millones", Helpers.IntegerToLetters(2000000000, ""));
         }
 
@@ -88,6 +90,7 @@ namespace RallaTor.Utils.Tests
             Assert.False(Helpers.IntToBool(2));
 
             Assert.Equal(-1, Helpers.ObjToInt64(null));
+            Assert.Equal(-1, Helpers.ObjToInt64(DBNull.Value));
             Assert.Equal(42, Helpers.ObjToInt64("42"));
             Assert.Throws<FormatException>(() => Helpers.ObjToInt64("abc"));
 
