@@ -21,7 +21,7 @@ namespace RallaTor.Utils.Tests
     {
         private class Host : Form
         {
-            public readonly TextBox Field = new TextBox();
+            public readonly TextBox Field = new TextBox { Multiline = true, AcceptsReturn = true };
             private readonly Control keyboard;
 
             public Host(Control keyboard)
@@ -87,8 +87,8 @@ namespace RallaTor.Utils.Tests
         {
             using (Host host = new Host(new NumericKeyboard()))
             {
-                host.Press("btnN1", "btnN2", "btnNDot", "btnN5");
-                Assert.Equal("12.5", host.Field.Text);
+                host.Press("btnN1", "btnN2", "btnNDot", "btnN5", "btnNEnter", "btnN0");
+                Assert.Equal("12.5" + Environment.NewLine + "0", host.Field.Text);
             }
         }
     }
