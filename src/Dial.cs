@@ -26,18 +26,18 @@ namespace RallaTor.Utils
         //Cancela cualquier intento de conexion si el nombre de usuario 
         //y contraseña no existe
         const int INTERNET_AUTODIAL_FAILIFSECURITYCHECK = 4;
-        private int m_mlConnection;
+        private IntPtr m_mlConnection;
         // Comando que realiza la conexion por RAS
         [DllImport("wininet.dll")]
         private extern static int InternetDial(IntPtr hwndParent,
-            string lpszConnectoid, int dwFlags,out int lpdwConnection, int dwReserved);
+            string lpszConnectoid, int dwFlags,out IntPtr lpdwConnection, int dwReserved);
         // Comando que obtiene el estado de la conexion a internet
         [DllImport("wininet.dll")]
         private extern static bool InternetGetConnectedState(
             out int Description, int ReservedValue);
         // Comando que desconecta la linea de RAS 
         [DllImport("wininet.dll")]
-        private extern static int InternetHangUp(int lpdwConnection, int ReservedValue);
+        private extern static int InternetHangUp(IntPtr lpdwConnection, int ReservedValue);
         /// <summary>
         /// Metodo que verifica si existe o no conexion a internet
         /// </summary>
@@ -73,7 +73,7 @@ namespace RallaTor.Utils
         {
 			// Reset first so a failed dial does not leave the handle of an earlier connection for
 			// HangUp to close.
-			m_mlConnection = 0;
+			m_mlConnection = IntPtr.Zero;
             // Dials with no parent window in unattended mode; the WinINet result code is returned
             // as is and the connection handle is kept for HangUp.
             return InternetDial(IntPtr.Zero, p_connectionName,
