@@ -70,7 +70,7 @@ namespace RallaTor.Utils
 
         private void btnNPct_Click(object sender, EventArgs e)
         {
-            SendKeys.Send("%");
+            SendKeys.Send("{%}");
         }
 
         private void btnNSlash_Click(object sender, EventArgs e)
@@ -90,7 +90,7 @@ namespace RallaTor.Utils
 
         private void btnNPlus_Click(object sender, EventArgs e)
         {
-            SendKeys.Send("+");
+            SendKeys.Send("{+}");
         }
 
         private void btnNEnter_Click(object sender, EventArgs e)

@@ -155,7 +155,7 @@ namespace RallaTor.Utils
 
         private void btnPlus_Click(object sender, System.EventArgs e)
         {
-            System.Windows.Forms.SendKeys.Send("+");
+            System.Windows.Forms.SendKeys.Send("{+}");
         }
 
         private void btnEqual_Click(object sender, System.EventArgs e)
@@ -299,7 +299,7 @@ namespace RallaTor.Utils
 
         private void btnShift_Click(object sender, System.EventArgs e)
         {
-            System.Windows.Forms.SendKeys.Send("{+}");
+            System.Windows.Forms.SendKeys.Send("+");
         }
 
         private void btnZ_Click(object sender, System.EventArgs e)
@@ -354,19 +354,19 @@ namespace RallaTor.Utils
 
         private void btnShift2_Click(object sender, System.EventArgs e)
         {
-            System.Windows.Forms.SendKeys.Send("{+}");
+            System.Windows.Forms.SendKeys.Send("+");
 
         }
 
         private void btnCtrl_Click(object sender, System.EventArgs e)
         {
-            System.Windows.Forms.SendKeys.Send("{^}");
+            System.Windows.Forms.SendKeys.Send("^");
 
         }
 
         private void btnAlt_Click(object sender, System.EventArgs e)
         {
-            System.Windows.Forms.SendKeys.Send("{%}");
+            System.Windows.Forms.SendKeys.Send("%");
         }
 
         private void btnSpaceBar_Click(object sender, System.EventArgs e)
@@ -376,12 +376,12 @@ namespace RallaTor.Utils
 
         private void btnAlt2_Click(object sender, System.EventArgs e)
         {
-            System.Windows.Forms.SendKeys.Send("{%}");
+            System.Windows.Forms.SendKeys.Send("%");
         }
 
         private void btnCtrl2_Click(object sender, System.EventArgs e)
         {
-            System.Windows.Forms.SendKeys.Send("{^}");
+            System.Windows.Forms.SendKeys.Send("^");
 
         }
 

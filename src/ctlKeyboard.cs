@@ -170,7 +170,7 @@ namespace RallaTor.Utils
 
         private void btnPlus_Click(object sender, EventArgs e)
         {
-            SendKeys.Send("+");
+            SendKeys.Send("{+}");
         }
         #endregion
 
@@ -325,7 +325,7 @@ namespace RallaTor.Utils
 
         private void btnShift_Click(object sender, EventArgs e)
         {
-            SendKeys.Send("{+}");
+            SendKeys.Send("+");
         }
 
         private void btnZ_Click(object sender, EventArgs e)
@@ -380,17 +380,17 @@ namespace RallaTor.Utils
 
         private void btnShift2_Click(object sender, EventArgs e)
         {
-            SendKeys.Send("{+}");
+            SendKeys.Send("+");
         }
 
         private void btnCtrl_Click(object sender, EventArgs e)
         {
-            SendKeys.Send("{^}");
+            SendKeys.Send("^");
         }
 
         private void btnAlt_Click(object sender, EventArgs e)
         {
-            SendKeys.Send("{%}");
+            SendKeys.Send("%");
         }
 
         private void btnSpaceBar_Click(object sender, EventArgs e)
@@ -400,12 +400,12 @@ namespace RallaTor.Utils
 
         private void btnAlt2_Click(object sender, EventArgs e)
         {
-            SendKeys.Send("{%}");
+            SendKeys.Send("%");
         }
 
         private void btnCtrl2_Click(object sender, EventArgs e)
         {
-            SendKeys.Send("{^}");
+            SendKeys.Send("^");
         }
 
         #endregion
@@ -473,7 +473,7 @@ namespace RallaTor.Utils
 
         private void btnNPct_Click(object sender, EventArgs e)
         {
-            SendKeys.Send("%");
+            SendKeys.Send("{%}");
         }
 
         private void btnNSlash_Click(object sender, EventArgs e)
@@ -493,7 +493,7 @@ namespace RallaTor.Utils
 
         private void btnNPlus_Click(object sender, EventArgs e)
         {
-            SendKeys.Send("+");
+            SendKeys.Send("{+}");
         }
 
         private void btnNEnter_Click(object sender, EventArgs e)
