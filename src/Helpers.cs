@@ -255,13 +255,14 @@ namespace RallaTor.Utils
             {
                 try
                 {
-                    // If turning constraints back on fails, the message is only written to the
-                    // console, so the target can be left with constraints disabled.
+                    // If turning constraints back on fails, the message is written to the console
+                    // and the exception passes to the caller.
                     target.EnforceConstraints = true;
                 }
                 catch (Exception ex)
                 {
                     Console.WriteLine(ex.Message);
+                    throw;
                 }
             }
 
@@ -288,6 +289,7 @@ namespace RallaTor.Utils
                 catch (Exception ex)
                 {
                     Console.WriteLine(ex.Message);
+                    throw;
                 }
             }
         }
