@@ -42,28 +42,28 @@ namespace RallaTor.Utils
         public override XmlNode ToXML(XmlDocument docto)
         {
             XmlElement param = docto.CreateElement("parametro");
-            XmlAttribute t = docto.CreateAttribute("tipo");
-            XmlAttribute a = docto.CreateAttribute("tag");
-            XmlAttribute v = docto.CreateAttribute("valor");
+            XmlAttribute xmlTipo = docto.CreateAttribute("tipo");
+            XmlAttribute xmlTag = docto.CreateAttribute("tag");
+            XmlAttribute xmlValor = docto.CreateAttribute("valor");
 
-            t.Value = GetType().ToString();
-            a.Value = tag;
-            v.Value = paramValue;
+            xmlTipo.Value = GetType().ToString();
+            xmlTag.Value = tag;
+            xmlValor.Value = paramValue;
 
-            param.Attributes.Append(t);
-            param.Attributes.Append(a);
-            param.Attributes.Append(v);
+            param.Attributes.Append(xmlTipo);
+            param.Attributes.Append(xmlTag);
+            param.Attributes.Append(xmlValor);
 
             return param;
         }
 
         public override void FromXML(XmlNode node)
         {
-            XmlAttribute a = node.Attributes["tag"];
-            XmlAttribute v = node.Attributes["valor"];
+            XmlAttribute xmlTag = node.Attributes["tag"];
+            XmlAttribute xmlValor = node.Attributes["valor"];
 
-            tag = a.Value;
-            paramValue = v.Value;
+            tag = xmlTag.Value;
+            paramValue = xmlValor.Value;
         }
     }
 }
