@@ -302,7 +302,7 @@ namespace RallaTor.Utils
             foreach (object o in array)
             {
                 // Each element must not be null, since ToString is called on it.
-                lista[aux] = (string)o.ToString();
+                lista[aux] = o.ToString();
                 aux++;
             }
             return lista;
@@ -342,7 +342,7 @@ namespace RallaTor.Utils
 			if (n > 0)
 			{
 				//Rellenamos los sobrantes con ceros (basándonos en la longitud del propio string)
-				Strnum = Strnum.PadLeft(Strnum.Length+(3-(n)),System.Convert.ToChar("0"));
+				Strnum = Strnum.PadLeft(Strnum.Length+(3-(n)),'0');
 			}
 			//Vemos los grupos basados en cuantos ceros hay en objNum.Length/3
 			Groups = Strnum.Length/3;
@@ -360,7 +360,7 @@ namespace RallaTor.Utils
 				//preparamos las el número de tres digitos inmediatos, Ejemplo 123456789, preparamos 456, despues 789
 				Fraction = System.Convert.ToInt32(Strnum.Substring(x-2,1));
 				//Obtenemos la posición del grupo que se esta examinando
-				Group = Groups - System.Convert.ToInt32((x+1)/3);
+				Group = Groups - (x+1)/3;
 				// Group is the index counted from the right: 0 is units, odd numbers are
 				// thousands, and 2, 4 and 6 are million, billón and trillón.
 				if (Fraction > 0)//si esta parte objTotal no es igual a cero, por ejemplo obtenemos 123, el 123 no es cero

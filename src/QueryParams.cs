@@ -53,8 +53,8 @@ namespace RallaTor.Utils {
 		}
 
 		public string ReplaceParams(string sql) {
-			foreach (Object param in this) {
-				sql = ((ParamBase)param).Replace(sql);
+			foreach (ParamBase param in this) {
+				sql = param.Replace(sql);
 			}
 
 			// Si quedan parámetros por sostituir le quíto los tags que noson substituidos
