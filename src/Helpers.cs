@@ -7,7 +7,7 @@ using System.Collections;
 namespace RallaTor.Utils
 {
 	/// <summary>
-	/// Descripción breve de AppHelper.
+	/// Descripción breve de Helpers.
 	/// </summary>
 	public class Helpers
 	{
@@ -309,7 +309,7 @@ namespace RallaTor.Utils
         }
 		#endregion
 
-		#region InteLLetter Functions
+		#region IntegerToLetters Functions
 
 		/// <summary>
 		/// Convertir un valor numérico a lestras, Ejemplo: 123 = Ciento Veintitres
@@ -321,7 +321,7 @@ namespace RallaTor.Utils
 		{
 			string Result = ""; //Resultado regresado por la función
 			string Tmp = ""; //Guarda secciónes del resultado 
-			Boolean firstTime = true; //Guarda una comparación, desperada que ejegí para saber como ir componiendo la función 
+			Boolean addSuffix = true; //Guarda una comparación, desperada que ejegí para saber como ir componiendo la función 
 			int Val, Dig, Fraction, Group, Groups, n;
 			/*Vaya que fregon escribir tantos arrays, pero era
 				la única forma en la que pude aser que el código
@@ -441,7 +441,7 @@ namespace RallaTor.Utils
 					}
 
 				}
-				firstTime = true;
+				addSuffix = true;
 				switch (Group)
 				{
 					case 1:
@@ -456,14 +456,14 @@ namespace RallaTor.Utils
 					case 4:
 					case 6:
 						//Veriica Suffix
-						firstTime = true;
+						addSuffix = true;
 						if (Group+1 < Groups)
 						{
 							// The million suffix is kept only when the thousands group above it is
 							// nonzero.
-							firstTime = System.Convert.ToInt32(Strnum.Substring(x-5,3)) > 0;
+							addSuffix = System.Convert.ToInt32(Strnum.Substring(x-5,3)) > 0;
 						}
-						if (firstTime)
+						if (addSuffix)
 						{
 							// Only a group of exactly 1 uses the singular suffix, so 1000000 reads
 							// "un millón" and 21000000 "veintiun millones".
